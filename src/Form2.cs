@@ -5,6 +5,11 @@ namespace SelnoMex
   using System.Windows.Forms;
 
   using System.IO;
+  using System.Collections.Generic;
+  using System.Data;
+  using System.Globalization;
+  using System.Linq;
+  using System.Threading;
 
   public partial class Form2 : System.Windows.Forms.Form
   {
@@ -493,9 +498,13 @@ namespace SelnoMex
       string MyFileName = DialogSettings.FileName;
       try
       {
-        // The file is opened and closed only; no profile data is read here.
+        // The profile's E2 bytes go onto the sliders only; Apply Settings writes them to the ESC.
         StreamReader MyFileStream = new StreamReader(MyFileName);
+        byte[] profile = MyFileStream.ReadToEnd().Split(',').Select(value => Convert.ToByte(value.Trim())).ToArray();
         MyFileStream.Close();
+        ConvertValuesTakenFromESC(profile);
+        bool OverrideTrackbarDataWithMeaningfulData = false;
+        UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
 
 
       }
@@ -559,9 +568,9 @@ namespace SelnoMex
       string MyFileName = DialogSettings.FileName;
       try
       {
-        // Creating a StreamWriter truncates or creates the file, so saving leaves an empty .car
-        // file.
+        // The window's settings are saved as their E2 bytes, comma-separated.
         StreamWriter MyFileStream = new StreamWriter(MyFileName);
+        MyFileStream.Write(string.Join(",", ConvertValuesToGiveToESC(true)));
         MyFileStream.Close();
 
 
@@ -1162,6 +1171,308 @@ namespace SelnoMex
     trackBarPushControl.Value = PCDEFAULT;
     bool OverrideTrackbarDataWithMeaningfulData = true;
     UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+  }
+
+
+  /// <summary>
+  /// The version data and the firmware files ship in this folder beside the program.
+  /// </summary>
+  private static readonly string firmwareFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Firmware");
+
+  /// <summary>
+  /// The E2 bytes that Voltage Cutoff's slider positions VCMIN..VCMAX stand for.
+  /// </summary>
+  private byte[] voltageCutoffBytes = { VC_NONE, VC_2SLIPO, VC_3SLIPO, VC_CUSTOM };
+
+  /// <summary>
+  /// The ten settings in one order: SettingTrackbars, SettingPositions (their E2 bytes),
+  /// SettingScrollHandlers and SettingLEDs belong together by index.
+  /// </summary>
+  private TrackBar[] SettingTrackbars()
+  {
+    return new TrackBar[] { trackBarDragBrake, trackBarNeutralWidth, trackBarCurrentLimit, trackBarPushControl, trackBarThrottleProfile,
+      trackBarBrakeProfile, trackBarVoltageCutoff, trackBarReverseType, trackBarReverseStrength, trackBarBrakeStrength };
+  }
+
+  private int[] SettingPositions()
+  {
+    return new int[] { drag_brake, center_pad, punch_control, anti_drag_max, fore_throttle_profile,
+      rev_throttle_profile, v_cutoff, brake_type, reverse_throttle_shift, brake_throttle_shift };
+  }
+
+  private EventHandler[] SettingScrollHandlers()
+  {
+    return new EventHandler[] { trackBarDragBrake_Scroll, trackBarNeutralWidth_Scroll, trackBarCurrentLimit_Scroll, trackBarPushControl_Scroll, trackBarThrottleProfile_Scroll,
+      trackBarBrakeProfile_Scroll, trackBarVoltageCutoff_Scroll, trackBarReverseType_Scroll, trackBarReverseStrength_Scroll, trackBarBrakeStrength_Scroll };
+  }
+
+  private Label[] SettingLEDs()
+  {
+    return new Label[] { labelDragBrakeLED, labelNeutralWidthLED, labelCurrentLimitLED, labelPushControlLED, labelThrottleProfileLED,
+      labelBrakeProfileLED, labelVoltageCutoffLED, labelReverseTypeLED, labelReverseStrengthLED, labelBrakeStrengthLED };
+  }
+
+  private void Form2_Load(object sender, EventArgs e)
+  {
+    textBoxUploadData.Text = _commDev.GetDeviceType();
+    strdeviceVersion = ExtractCurrentVersion();
+    textBoxCurrentVersion.Text = _deviceVersion;
+
+    dset = new DataSet();
+    dset.ReadXml(Path.Combine(firmwareFolder, "Versions.xml"));
+    dviewmanager = new DataViewManager(dset);
+    // Show Defaults shows the factory defaults of the installed version until an update.
+    foreach (DataRow version in dset.Tables["Version"].Rows)
+    {
+      if (version["FirmwareVersion"].ToString() == strdeviceVersion)
+      {
+        defaultkey = Convert.ToInt16(version["DefaultKey"]);
+      }
+    }
+
+    buttonGetCurrentValues_Click(sender, e);
+  }
+
+  /// <summary>
+  /// Reads the ESC's version, as it reports it (e.g. "2.03"), into _deviceVersion and returns it
+  /// as the whole number the versions are kept as (e.g. "203").
+  /// </summary>
+  private string ExtractCurrentVersion()
+  {
+    _deviceVersion = _commDev.GetFirmwareVersion();
+    return Convert.ToString((int)Math.Round(decimal.Parse(_deviceVersion, CultureInfo.InvariantCulture) * 100));
+  }
+
+  /// <summary>
+  /// Reads the ESC's settings; they are also kept as the bytes that no control sets.
+  /// </summary>
+  private byte[] GetCurrentSettings()
+  {
+    userUnformattedCurrentValues = _commDev.ReadSettings();
+    return userUnformattedCurrentValues;
+  }
+
+  /// <summary>
+  /// Turns E2 bytes into slider positions in formattedForTrackbarCurrentUserValues, at the same
+  /// E2 positions.
+  /// </summary>
+  private void ConvertValuesTakenFromESC(byte[] values)
+  {
+    foreach (int position in SettingPositions())
+    {
+      formattedForTrackbarCurrentUserValues[position] = values[position];
+    }
+    formattedForTrackbarCurrentUserValues[v_cutoff] = Array.IndexOf(voltageCutoffBytes, values[v_cutoff]) + VCMIN;
+    formattedForTrackbarCurrentUserValues[custom_v_cutoff] = values[custom_v_cutoff];
+  }
+
+  /// <summary>
+  /// False puts formattedForTrackbarCurrentUserValues onto the sliders (and the custom cutoff volts
+  /// into numericUpDown1); true takes the sliders the user just moved into it, and lights the LED
+  /// of the one that changed. Either way each LED label then shows its value by its Scroll rules.
+  /// </summary>
+  private void UpdateTrackbarsToShowNewValues(bool OverrideTrackbarDataWithMeaningfulData)
+  {
+    TrackBar[] trackbars = SettingTrackbars();
+    int[] positions = SettingPositions();
+    EventHandler[] scrollHandlers = SettingScrollHandlers();
+    Label[] leds = SettingLEDs();
+    Label changedLED = null;
+    for (int i = 0; i < trackbars.Length; i++)
+    {
+      if (OverrideTrackbarDataWithMeaningfulData == false)
+      {
+        trackbars[i].Value = formattedForTrackbarCurrentUserValues[positions[i]];
+      }
+      else if (trackbars[i].Value != formattedForTrackbarCurrentUserValues[positions[i]])
+      {
+        formattedForTrackbarCurrentUserValues[positions[i]] = trackbars[i].Value;
+        changedLED = leds[i];
+      }
+      scrollHandlers[i](this, EventArgs.Empty);
+    }
+    foreach (Label led in leds)
+    {
+      led.BackColor = led == changedLED ? Color.Red : Color.DimGray;
+    }
+
+    if (OverrideTrackbarDataWithMeaningfulData == false && trackBarVoltageCutoff.Value == VCMAX)
+    {
+      // Raw VC_MINIMUM..VC_MAXIMUM stand for VC_VOLT_MIN..VC_VOLT_MAX, shown to the box's step.
+      decimal volts = (decimal)(VC_VOLT_MIN + (formattedForTrackbarCurrentUserValues[custom_v_cutoff] - VC_MINIMUM) * (VC_VOLT_MAX - VC_VOLT_MIN) / (VC_MAXIMUM - VC_MINIMUM));
+      volts = numericUpDown1.Minimum + Math.Round((volts - numericUpDown1.Minimum) / numericUpDown1.Increment) * numericUpDown1.Increment;
+      numericUpDown1.Value = Math.Min(numericUpDown1.Maximum, Math.Max(numericUpDown1.Minimum, volts));
+    }
+  }
+
+  /// <summary>
+  /// The window's settings as the E2 bytes to write. Every byte no control sets comes from
+  /// userUnformattedCurrentValues; without keepRadioCalibration the radio calibration bytes are
+  /// the factory ones.
+  /// </summary>
+  private byte[] ConvertValuesToGiveToESC(bool keepRadioCalibration)
+  {
+    byte[] values = new byte[defaultvalues.Length];
+    Array.Copy(userUnformattedCurrentValues, values, values.Length);
+    if (keepRadioCalibration == false)
+    {
+      foreach (int position in new int[] { unknown_10, radio_19, radio_20, radio_21, radio_22 })
+      {
+        values[position] = defaultvalues[position];
+      }
+    }
+
+    TrackBar[] trackbars = SettingTrackbars();
+    int[] positions = SettingPositions();
+    for (int i = 0; i < trackbars.Length; i++)
+    {
+      values[positions[i]] = (byte)trackbars[i].Value;
+    }
+    values[v_cutoff] = voltageCutoffBytes[trackBarVoltageCutoff.Value - VCMIN];
+    if (trackBarVoltageCutoff.Value == VCMAX)
+    {
+      values[custom_v_cutoff] = (byte)Math.Round(VC_MINIMUM + ((double)numericUpDown1.Value - VC_VOLT_MIN) * (VC_MAXIMUM - VC_MINIMUM) / (VC_VOLT_MAX - VC_VOLT_MIN));
+    }
+    return values;
+  }
+
+  /// <summary>
+  /// Writes the settings to the ESC; tmrProgressBar counts smoothProgressBar2 and 3 up from 0.
+  /// </summary>
+  private void SendFormattedSettingsToESC(byte[] values)
+  {
+    smoothProgressBar2.Value = 0;
+    smoothProgressBar3.Value = 0;
+    tmrProgressBar.Enabled = true;
+    _commDev.WriteSettings(values);
+  }
+
+  /// <summary>
+  /// The factory defaults of a default key, from the version data.
+  /// </summary>
+  private byte[] GetDefaultValuesForFirmwareVersion(int key)
+  {
+    foreach (DataRow defaults in dset.Tables["Defaults"].Rows)
+    {
+      if (Convert.ToInt32(defaults["DefaultKey"]) == key)
+      {
+        return defaults["Values"].ToString().Split(',').Select(value => Convert.ToByte(value.Trim())).ToArray();
+      }
+    }
+    throw new KeyNotFoundException("No factory defaults for default key " + key);
+  }
+
+  /// <summary>
+  /// Lists the versions in comboBoxFirmwareVersions; textBoxDefaultKey and textBoxData1..3 are
+  /// bound to the same rows, so they follow the choice.
+  /// </summary>
+  private void GetAllFirmWareVersionsFromDB()
+  {
+    if (onlyMostRecentVersionIsInTheDB == true)
+    {
+      dviewmanager.DataViewSettings["Version"].RowFilter = "FirmwareVersion = MAX(FirmwareVersion)";
+    }
+    comboBoxFirmwareVersions.DataSource = dviewmanager;
+    comboBoxFirmwareVersions.DisplayMember = "Version.ReleaseVersion";
+    textBoxDefaultKey.DataBindings.Add("Text", dviewmanager, "Version.DefaultKey");
+    textBoxData1.DataBindings.Add("Text", dviewmanager, "Version.BootLoaderLoader");
+    textBoxData2.DataBindings.Add("Text", dviewmanager, "Version.BootLoader");
+    textBoxData3.DataBindings.Add("Text", dviewmanager, "Version.DragonSL");
+    databound = true;
+    buttonDoUpdate.Enabled = true;
+  }
+
+  private void ExpandFormToShowControls()
+  {
+    ClientSize = new Size(textBoxDefaultKey.Right + 10, ClientSize.Height);
+    smoothProgressBar1.Visible = true;
+    smoothProgressBar2.Visible = true;
+    formIsExpanded = true;
+  }
+
+  /// <summary>
+  /// Hides the controls again and re-reads the ESC's version and settings.
+  /// </summary>
+  private void ShrinkFormToHideControls()
+  {
+    ClientSize = new Size(buttonViewAllVersions.Right + 2, ClientSize.Height);
+    formIsExpanded = false;
+    strdeviceVersion = ExtractCurrentVersion();
+    textBoxCurrentVersion.Text = _deviceVersion;
+    buttonGetCurrentValues_Click(this, EventArgs.Empty);
+  }
+
+  /// <summary>
+  /// Takes the chosen version's firmware files and bootloader version.
+  /// </summary>
+  private void LoadHexFiles()
+  {
+    _softwareToUpdateToBootLoaderLoader = textBoxData1.Text;
+    _softwareToUpdateToBootLoader = textBoxData2.Text;
+    _softwareToUpdateToDragonSL = textBoxData3.Text;
+    _softwareToUpdateTobootloader_version = ((DataRowView)comboBoxFirmwareVersions.SelectedItem)["BootloaderVersion"].ToString();
+  }
+
+  /// <summary>
+  /// Reads the three firmware files and sends them to the ESC while the staged boxes show. False,
+  /// with nothing written, when a file is missing or damaged or the ESC is gone.
+  /// </summary>
+  private bool UpdateFirmware()
+  {
+    byte[][] images;
+    try
+    {
+      images = new string[] { _softwareToUpdateToBootLoaderLoader, _softwareToUpdateToBootLoader, _softwareToUpdateToDragonSL }
+        .Select(file => ReadIntelHexFile(Path.Combine(firmwareFolder, file))).ToArray();
+    }
+    catch (Exception)
+    {
+      return false;
+    }
+    if (_commDev.IsConnected(5) == false)
+    {
+      return false;
+    }
+
+    trd2 = new Thread(new ThreadStart(ThreadTask2));
+    trd2.Start();
+    trd2.Join();
+    trd3 = new Thread(new ThreadStart(ThreadTask3));
+    trd3.Start();
+    _commDev.WriteFirmware(((DataRowView)comboBoxFirmwareVersions.SelectedItem)["ReleaseVersion"].ToString(), images);
+    trd3.Join();
+    trd4 = new Thread(new ThreadStart(ThreadTask4));
+    trd4.Start();
+    trd4.Join();
+    trd5 = new Thread(new ThreadStart(ThreadTask5));
+    trd5.Start();
+    trd5.Join();
+    return true;
+  }
+
+  /// <summary>
+  /// The data bytes of an Intel HEX file; a record whose checksum is off throws.
+  /// </summary>
+  private static byte[] ReadIntelHexFile(string path)
+  {
+    List<byte> data = new List<byte>();
+    foreach (string line in File.ReadAllLines(path))
+    {
+      byte[] record = new byte[(line.Length - 1) / 2];
+      for (int i = 0; i < record.Length; i++)
+      {
+        record[i] = Convert.ToByte(line.Substring(1 + 2 * i, 2), 16);
+      }
+      if (record.Sum(b => b) % 256 != 0)
+      {
+        throw new InvalidDataException("Checksum error in " + path);
+      }
+      if (record[3] == 0)
+      {
+        data.AddRange(record.Skip(4).Take(record[0]));
+      }
+    }
+    return data.ToArray();
   }
 
 

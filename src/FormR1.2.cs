@@ -4,11 +4,11 @@ using System.Net.NetworkInformation;
 
 namespace SelnoMex
 {
-    public partial class FormR1 : System.Windows.Forms.Form
+    public partial class Form2 : System.Windows.Forms.Form
     {
         /// <summary>
         /// These defaults are static and not readonly, so any code in the form can reassign them at
-        /// runtime, and every FormR1 instance then sees the new value. Each one must fit a byte, so
+        /// runtime, and every Form2 instance then sees the new value. Each one must fit a byte, so
         /// stay within 0 to 255.
         /// </summary>
         private static byte DEF_SET = 85;
@@ -71,22 +71,24 @@ namespace SelnoMex
 
         /// <summary>
         /// Limits are int while the defaults are byte, so a limit above 255 cannot be held as a
-        /// default. DB, VC, TP and MT start at 1 and CL at 4; the rest start at 0.
+        /// default. DB, VC, TP, MT, RT, BP, RS and BS start at 1 and CL at 10; the rest start at 0.
         /// </summary>
         private static int DBMIN = 1;
         private static int TAMIN = 0;
         private static int NWMIN = 0;
-        private static int RSMIN = 0;
-        private static int BSMIN = 0;
+        private static int RSMIN = 1;
+        private static int BSMIN = 1;
         private static int VCMIN = 1;
         private static int TPMIN = 1;
         private static int MTMIN = 1;
         private static int PCMIN = 0;
-        private static int CLMIN = 4;
+        private static int CLMIN = 10;
         private static int BSTMIN = 0;
         private static int TBMIN = 0;
         private static int TDMIN = 0;
         private static int TMMIN = 0;
+        private static int RTMIN = 1;
+        private static int BPMIN = 1;
         private static int DBMAX = 100;
         private static int TAMAX = 100;
         private static int NWMAX = 100;
@@ -97,7 +99,7 @@ namespace SelnoMex
         /// This is a second, higher ceiling for VC (7 instead of 4).
         /// </summary>
         private static int VCMAX_RX8 = 7;
-        private static int TPMAX = 7;
+        private static int TPMAX = 6;
         private static int MTMAX = 6;
         private static int PCMAX = 100;
         private static int CLMAX = 100;
@@ -105,5 +107,7 @@ namespace SelnoMex
         private static int TBMAX = 20;
         private static int TDMAX = 1;
         private static int TMMAX = 100;
+        private static int RTMAX = 3;
+        private static int BPMAX = 6;
     }
 }

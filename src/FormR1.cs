@@ -9,7 +9,7 @@ using CustomUIControls;
 
 namespace SelnoMex
 {
-    public partial class FormR1 : System.Windows.Forms.Form
+    public partial class Form2 : System.Windows.Forms.Form
     {
 
 		/// <summary>
@@ -53,6 +53,10 @@ namespace SelnoMex
 
 
 		private int maxVersionForThisHotWire = 203; // ESC Firmware 2.03
+		/// <summary>
+		/// The first firmware version whose throttle-profile memory can be read (1.93).
+		/// </summary>
+		private int abletoreadthrottleprofilememoryarea = 193;
 		/// <summary>
 		/// When true, only the most recent version in the database is shown.
 		/// </summary>
@@ -252,6 +256,7 @@ namespace SelnoMex
 		/// (MIN_TIMING_MIX..MAX_TIMING_MIX).
 		/// </summary>
 		private int TMDEFAULF = 0x80;
+		private int RTDEFAULT = 0x03;
 
 		// values to send vs. values visible to user for usability
 		private int[] dbVals = {DBMIN, 0x08, 0x11, 0x19, 0x21, 0x2a, 0x32, 0x3a, 0x43, 0x4b, 0x53, 0x5c, DBMAX}; 
@@ -295,6 +300,8 @@ namespace SelnoMex
 		private int lblRPM_END;
 		private int lblRPM_RANGE;
 		private int lblTM;
+		private int lblRT;
+		private int lblBP;
 
 		/// <summary>
 		/// Version lists are parallel arrays of 100 entries indexed by record position. id,
@@ -359,7 +366,7 @@ namespace SelnoMex
 		private string _softwareToUpdateTobootloader_version;
 
 
-		public FormR1()
+		public Form2()
 		{
 			InitializeComponent();
 		}
@@ -607,6 +614,23 @@ namespace SelnoMex
 		private System.Windows.Forms.TabControl tabControl1;
 		private System.Windows.Forms.TabPage tabPage1;
 		private System.Windows.Forms.TabPage tabPage2;
+		private System.Windows.Forms.Button buttonSaveProfile;
+		private System.Windows.Forms.Button buttonThrottleProfile;
+		private System.Windows.Forms.ContextMenuStrip contextMenuBrakeProfile;
+		private System.Windows.Forms.ContextMenuStrip contextMenuReverseType;
+		private System.Windows.Forms.Label labelBrakeProfile;
+		private System.Windows.Forms.Label labelBrakeProfileLED;
+		private System.Windows.Forms.Label labelCurrentLim;
+		private System.Windows.Forms.Label labelReverseType;
+		private System.Windows.Forms.Label labelReverseTypeLED;
+		private System.Windows.Forms.StatusStrip statusStrip1;
+		private System.Windows.Forms.ToolStripComboBox toolStripComboBoxDragBrake;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType1;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType2;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType3;
+		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseTypeDefault;
+		private System.Windows.Forms.TrackBar trackBarBrakeProfile;
+		private System.Windows.Forms.TrackBar trackBarReverseType;
 
         #endregion
     }//end form
