@@ -1372,12 +1372,13 @@ namespace SelnoMex
     {
       dviewmanager.DataViewSettings["Version"].RowFilter = "FirmwareVersion = MAX(FirmwareVersion)";
     }
-    comboBoxFirmwareVersions.DataSource = dviewmanager;
-    comboBoxFirmwareVersions.DisplayMember = "Version.ReleaseVersion";
-    textBoxDefaultKey.DataBindings.Add("Text", dviewmanager, "Version.DefaultKey");
-    textBoxData1.DataBindings.Add("Text", dviewmanager, "Version.BootLoaderLoader");
-    textBoxData2.DataBindings.Add("Text", dviewmanager, "Version.BootLoader");
-    textBoxData3.DataBindings.Add("Text", dviewmanager, "Version.DragonSL");
+    DataView versions = dviewmanager.CreateDataView(dset.Tables["Version"]);
+    comboBoxFirmwareVersions.DataSource = versions;
+    comboBoxFirmwareVersions.DisplayMember = "ReleaseVersion";
+    textBoxDefaultKey.DataBindings.Add("Text", versions, "DefaultKey");
+    textBoxData1.DataBindings.Add("Text", versions, "BootLoaderLoader");
+    textBoxData2.DataBindings.Add("Text", versions, "BootLoader");
+    textBoxData3.DataBindings.Add("Text", versions, "DragonSL");
     databound = true;
     buttonDoUpdate.Enabled = true;
   }
