@@ -471,8 +471,8 @@ namespace SelnoMex
   private void buttonDisplayDefaults_Click(object sender, System.EventArgs e)
   {
 
-    // Uses the defaultkey from the last update; the display is refreshed but nothing is sent to
-    // the ESC.
+    // Uses the defaultkey of the installed version (set at load) or of the last update; the display
+    // is refreshed but nothing is sent to the ESC.
     defaultvalues = GetDefaultValuesForFirmwareVersion(defaultkey);
 
 
@@ -520,8 +520,7 @@ namespace SelnoMex
   private void buttonThrottleProfile_Click(object sender, System.EventArgs e)
   {
 
-    // strdeviceVersion is set during an update; Convert.ToInt16 throws if it is empty or not
-    // numeric.
+    // strdeviceVersion is the ESC's version as a whole number, read at load and by an update.
     int localdeviceVersion = Convert.ToInt16(strdeviceVersion);
     // Firmware older than abletoreadthrottleprofilememoryarea cannot hold custom throttle
     // profiles, so the editor is not opened.

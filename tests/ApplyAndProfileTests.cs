@@ -61,12 +61,11 @@ public class ApplyAndProfileTests
     using (EscWindow esc = new EscWindow())
     {
       string profile = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".car");
-      string[] names = { "DragBrake", "NeutralWidth", "CurrentLimit", "PushControl", "ThrottleProfile", "BrakeProfile", "VoltageCutoff", "ReverseType", "ReverseStrength", "BrakeStrength" };
       try
       {
         esc.Drag("NeutralWidth", 70);
-        int[] saved = names.Select(name => esc.Slider(name).Value).ToArray();
-        string[] savedLEDs = names.Select(esc.LED).ToArray();
+        int[] saved = EscWindow.Sliders.Select(name => esc.Slider(name).Value).ToArray();
+        string[] savedLEDs = EscWindow.Sliders.Select(esc.LED).ToArray();
         string escBefore = File.ReadAllText(esc.EscFile);
         esc.Answer(profile);
         esc.Get<Button>("buttonSaveProfile").PerformClick();
@@ -78,8 +77,8 @@ public class ApplyAndProfileTests
         esc.Answer(profile);
         esc.Get<Button>("buttonLoadProfile").PerformClick();
 
-        Assert.Equal(saved, names.Select(name => esc.Slider(name).Value));
-        Assert.Equal(savedLEDs, names.Select(esc.LED));
+        Assert.Equal(saved, EscWindow.Sliders.Select(name => esc.Slider(name).Value));
+        Assert.Equal(savedLEDs, EscWindow.Sliders.Select(esc.LED));
         Assert.Equal(escBefore, File.ReadAllText(esc.EscFile));
       }
       finally

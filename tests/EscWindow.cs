@@ -18,6 +18,9 @@ using Xunit;
 /// </summary>
 internal sealed class EscWindow : IDisposable
 {
+  /// <summary>The ten settings' sliders, as their control names end.</summary>
+  public static readonly string[] Sliders = { "DragBrake", "NeutralWidth", "CurrentLimit", "PushControl", "ThrottleProfile", "BrakeProfile", "VoltageCutoff", "ReverseType", "ReverseStrength", "BrakeStrength" };
+
   public readonly string EscFile = Path.GetTempFileName();
   public readonly Form2 Form = new Form2();
   public readonly List<string> BoxTexts = new List<string>();

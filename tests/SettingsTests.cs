@@ -6,26 +6,24 @@ using Xunit;
 /// <summary>The ten settings change by slider, by the &lt; &gt; buttons, by the right-click menus and by the LED lists.</summary>
 public class SettingsTests
 {
-  private static readonly string[] Names = { "DragBrake", "NeutralWidth", "CurrentLimit", "PushControl", "ThrottleProfile", "BrakeProfile", "VoltageCutoff", "ReverseType", "ReverseStrength", "BrakeStrength" };
-
   [Fact]
   public void DraggedSlidersShowTheirLEDRulesAndAreKeptByTheNextRefresh()
   {
     using (EscWindow esc = new EscWindow())
     {
       int[] ends = { 1, 0, 100, 0, 6, 6, 1, 1, 1, 1 };
-      for (int i = 0; i < Names.Length; i++)
+      for (int i = 0; i < EscWindow.Sliders.Length; i++)
       {
-        esc.Drag(Names[i], ends[i]);
+        esc.Drag(EscWindow.Sliders[i], ends[i]);
       }
       esc.Drag("ReverseType", 3);
       string[] shown = { "Off", "Min", "Off", "Off", "CST", "CST", "Off", "DLY", "MIN", "MIN" };
-      Assert.Equal(shown, Names.Select(esc.LED));
+      Assert.Equal(shown, EscWindow.Sliders.Select(esc.LED));
 
       esc.Call("upbutton1_Click");
 
       Assert.Equal(1, esc.Slider("NeutralWidth").Value);
-      Assert.Equal(new[] { "Off", "1", "Off", "Off", "CST", "CST", "Off", "DLY", "MIN", "MIN" }, Names.Select(esc.LED));
+      Assert.Equal(new[] { "Off", "1", "Off", "Off", "CST", "CST", "Off", "DLY", "MIN", "MIN" }, EscWindow.Sliders.Select(esc.LED));
       Assert.Equal(new[] { 1, 1, 100, 0, 6, 6, 3, 1, 1 }, new[] { 15, 23, 16, 24, 17, 18, 4, 8, 3 }.Select(position => esc.Form.formattedForTrackbarCurrentUserValues[position]));
     }
   }
@@ -36,9 +34,9 @@ public class SettingsTests
     using (EscWindow esc = new EscWindow())
     {
       string[] buttons = { "0", "1", "2", "3", "4", "7", "5", "4b", "6", "8" };
-      for (int i = 0; i < Names.Length; i++)
+      for (int i = 0; i < EscWindow.Sliders.Length; i++)
       {
-        TrackBar slider = esc.Slider(Names[i]);
+        TrackBar slider = esc.Slider(EscWindow.Sliders[i]);
         slider.Value = slider.Minimum;
         esc.Call("downbutton" + buttons[i] + "_Click");
         Assert.Equal(slider.Minimum, slider.Value);
@@ -51,7 +49,7 @@ public class SettingsTests
         esc.Call("downbutton" + buttons[i] + "_Click");
         Assert.Equal(slider.Maximum - 1, slider.Value);
       }
-      Assert.Equal(new[] { "99", "99", "99", "99", "5", "5", "3", "F/R", "99", "99" }, Names.Select(esc.LED));
+      Assert.Equal(new[] { "99", "99", "99", "99", "5", "5", "3", "F/R", "99", "99" }, EscWindow.Sliders.Select(esc.LED));
     }
   }
 

@@ -13,9 +13,8 @@ public class StartTests
       Assert.Equal("B1R", esc.Get<TextBox>("textBoxUploadData").Text);
       Assert.Equal("2.03", esc.Get<TextBox>("textBoxCurrentVersion").Text);
       // Sample bytes: DB 33, NW 48, CL 60, PC 25, TP 2, BP 4, VC 126 (3S), RT 2, RS 45, BS 80.
-      string[] names = { "DragBrake", "NeutralWidth", "CurrentLimit", "PushControl", "ThrottleProfile", "BrakeProfile", "VoltageCutoff", "ReverseType", "ReverseStrength", "BrakeStrength" };
-      Assert.Equal(new[] { 33, 48, 60, 25, 2, 4, 3, 2, 45, 80 }, names.Select(name => esc.Slider(name).Value));
-      Assert.Equal(new[] { "33", "48", "60", "25", "2", "4", "3", "F/R", "45", "80" }, names.Select(esc.LED));
+      Assert.Equal(new[] { 33, 48, 60, 25, 2, 4, 3, 2, 45, 80 }, EscWindow.Sliders.Select(name => esc.Slider(name).Value));
+      Assert.Equal(new[] { "33", "48", "60", "25", "2", "4", "3", "F/R", "45", "80" }, EscWindow.Sliders.Select(esc.LED));
     }
   }
 

@@ -7,8 +7,6 @@ using Xunit;
 /// <summary>View Versions lists the shipped version data; Show Defaults shows a version's factory defaults.</summary>
 public class VersionTests
 {
-  private static readonly string[] Names = { "DragBrake", "NeutralWidth", "CurrentLimit", "PushControl", "ThrottleProfile", "BrakeProfile", "VoltageCutoff", "ReverseType", "ReverseStrength", "BrakeStrength" };
-
   [Fact]
   public void ViewVersionsListsEveryVersionWithItsDefaultKeyAndFirmwareFilesFollowingTheChoice()
   {
@@ -55,8 +53,8 @@ public class VersionTests
       string escBefore = File.ReadAllText(esc.EscFile);
       esc.Get<Button>("buttonDisplayDefaults").PerformClick();
 
-      Assert.Equal(positions, Names.Select(name => esc.Slider(name).Value));
-      Assert.Equal(leds, Names.Select(esc.LED));
+      Assert.Equal(positions, EscWindow.Sliders.Select(name => esc.Slider(name).Value));
+      Assert.Equal(leds, EscWindow.Sliders.Select(esc.LED));
       Assert.Equal(escBefore, File.ReadAllText(esc.EscFile));
     }
   }
