@@ -1184,8 +1184,8 @@ namespace SelnoMex
   private byte[] voltageCutoffBytes = { VC_NONE, VC_2SLIPO, VC_3SLIPO, VC_CUSTOM };
 
   /// <summary>
-  /// The ten settings in one order: SettingTrackbars, SettingPositions (their E2 bytes),
-  /// SettingScrollHandlers and SettingLEDs belong together by index.
+  /// The ten settings in one order: SettingTrackbars and SettingPositions (their E2 bytes), and the
+  /// Scroll handlers and LED labels in UpdateTrackbarsToShowNewValues, belong together by index.
   /// </summary>
   private TrackBar[] SettingTrackbars()
   {
@@ -1197,18 +1197,6 @@ namespace SelnoMex
   {
     return new int[] { drag_brake, center_pad, punch_control, anti_drag_max, fore_throttle_profile,
       rev_throttle_profile, v_cutoff, brake_type, reverse_throttle_shift, brake_throttle_shift };
-  }
-
-  private EventHandler[] SettingScrollHandlers()
-  {
-    return new EventHandler[] { trackBarDragBrake_Scroll, trackBarNeutralWidth_Scroll, trackBarCurrentLimit_Scroll, trackBarPushControl_Scroll, trackBarThrottleProfile_Scroll,
-      trackBarBrakeProfile_Scroll, trackBarVoltageCutoff_Scroll, trackBarReverseType_Scroll, trackBarReverseStrength_Scroll, trackBarBrakeStrength_Scroll };
-  }
-
-  private Label[] SettingLEDs()
-  {
-    return new Label[] { labelDragBrakeLED, labelNeutralWidthLED, labelCurrentLimitLED, labelPushControlLED, labelThrottleProfileLED,
-      labelBrakeProfileLED, labelVoltageCutoffLED, labelReverseTypeLED, labelReverseStrengthLED, labelBrakeStrengthLED };
   }
 
   private void Form2_Load(object sender, EventArgs e)
@@ -1274,8 +1262,10 @@ namespace SelnoMex
   {
     TrackBar[] trackbars = SettingTrackbars();
     int[] positions = SettingPositions();
-    EventHandler[] scrollHandlers = SettingScrollHandlers();
-    Label[] leds = SettingLEDs();
+    EventHandler[] scrollHandlers = { trackBarDragBrake_Scroll, trackBarNeutralWidth_Scroll, trackBarCurrentLimit_Scroll, trackBarPushControl_Scroll, trackBarThrottleProfile_Scroll,
+      trackBarBrakeProfile_Scroll, trackBarVoltageCutoff_Scroll, trackBarReverseType_Scroll, trackBarReverseStrength_Scroll, trackBarBrakeStrength_Scroll };
+    Label[] leds = { labelDragBrakeLED, labelNeutralWidthLED, labelCurrentLimitLED, labelPushControlLED, labelThrottleProfileLED,
+      labelBrakeProfileLED, labelVoltageCutoffLED, labelReverseTypeLED, labelReverseStrengthLED, labelBrakeStrengthLED };
     Label changedLED = null;
     for (int i = 0; i < trackbars.Length; i++)
     {
