@@ -1,7 +1,8 @@
 // Stand-in for the USB programming interface and the ESC behind it; neither exists here.
 // The ESC's memory is a plain text file of key=value lines: type, version (dotted, as the ESC
 // reports it), settings (the 48 E2 bytes) and throttle (the 64 custom profile points), bytes as
-// comma-separated numbers. While the file is missing the ESC counts as unplugged.
+// comma-separated numbers; a line without "=" (a # comment) is left out. While the file is
+// missing the ESC counts as unplugged.
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -85,7 +85,7 @@ internal sealed class EscWindow : IDisposable
 
   public Dictionary<string, string> Memory()
   {
-    return File.ReadAllLines(EscFile).ToDictionary(line => line.Split('=')[0], line => line.Split('=')[1]);
+    return File.ReadAllLines(EscFile).Where(line => line.Contains("=")).ToDictionary(line => line.Split('=')[0], line => line.Split('=')[1]);
   }
 
   public byte[] Settings()
