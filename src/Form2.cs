@@ -419,6 +419,7 @@ namespace SelnoMex
     labelDragBrakeLED.BackColor = Color.DimGray;
     labelNeutralWidthLED.BackColor = Color.DimGray;
     labelCurrentLimitLED.BackColor = Color.DimGray;
+    labelThrottleProfileLED.BackColor = Color.DimGray;
     labelPushControlLED.BackColor = Color.DimGray;
     labelVoltageCutoffLED.BackColor = Color.DimGray;
     labelReverseTypeLED.BackColor = Color.DimGray;
