@@ -1,5 +1,3 @@
-// --- DEPENDENCIES ---
-
 using System;
 using System.Linq;
 using System.Windows.Forms;
