@@ -16,11 +16,8 @@ namespace SelnoMex
           // Change Reverse Strength Trackbar to Max
           this.trackBarReverseStrength.Value = RSMAX;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -29,11 +26,8 @@ namespace SelnoMex
           // Change Reverse Strength Trackbar to Min
           this.trackBarReverseStrength.Value = RSMIN;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -42,11 +36,8 @@ namespace SelnoMex
           // Change Reverse Strength Trackbar to Default value
           this.trackBarReverseStrength.Value = RSDEFAULT;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         #endregion Reverse Strength
@@ -59,11 +50,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = BPMAX;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -72,11 +60,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = 5;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -85,11 +70,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = 4;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -98,11 +80,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = 3;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -111,11 +90,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = 2;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         // ============================================================
@@ -124,11 +100,8 @@ namespace SelnoMex
           // Change Brake Profile Trackbar
           trackBarBrakeProfile.Value = 1;
 
-          // Variable to update status window
-          bool bLive = true;
-
           // Update everything
-          UpdateTrackbarsToShowNewValues(bLive);
+          UpdateTrackbarsToShowNewValues(true);
         }
 
         #endregion Brake Profile
@@ -147,10 +120,9 @@ namespace SelnoMex
           if (toolStripComboBoxDragBrake.SelectedItem != null) {
             // Find out which item was selected, and then locate that value within the actual array we're using.  If found, change the
             // trackbar to show that value
-            var tempString = toolStripComboBoxDragBrake.SelectedItem.ToString();
             // The chooser looks up the selected text within dbVals. The combo box entries and the
             // dbVals array must describe the same set of values for the lookup to match.
-            lvc = new LEDValueChooser("oneortwo", dbVals, tempString);
+            lvc = new LEDValueChooser("oneortwo", dbVals, toolStripComboBoxDragBrake.SelectedItem.ToString());
             // The value returned here goes straight into TrackBar.Value, which throws
             // ArgumentOutOfRangeException if it falls outside the trackbar's Minimum to Maximum.
             // So every value that dbVals can yield must lie inside the drag brake trackbar's
@@ -158,10 +130,9 @@ namespace SelnoMex
             this.trackBarDragBrake.Value = lvc.GetArrayValueCorrespondingToSelection();
 
             // Update the Form
-            bool isLive = true;
             // Refresh only after the trackbar holds its new value, so the shown values reflect the
             // selection. Passing true marks this as a live change.
-            UpdateTrackbarsToShowNewValues(isLive);
+            UpdateTrackbarsToShowNewValues(true);
           }
         }
 
@@ -174,19 +145,17 @@ namespace SelnoMex
           if (toolStripCurrentLimitComboBox.SelectedItem != null) {
             // Find out which item was selected, and then locate that value within the actual array we're using.  If found, change the
             // trackbar to show that value
-            var tempString = toolStripCurrentLimitComboBox.SelectedItem.ToString();
             // The lookup runs against clVals, so the current limit list must be built from the
             // same array.
-            lvc = new LEDValueChooser("oneortwo", clVals, tempString);
+            lvc = new LEDValueChooser("oneortwo", clVals, toolStripCurrentLimitComboBox.SelectedItem.ToString());
             // Same range rule as drag brake. Whatever clVals yields for the chosen text must fit
             // the current limit trackbar's Minimum to Maximum, or the assignment throws.
             this.trackBarCurrentLimit.Value = lvc.GetArrayValueCorrespondingToSelection();
 
             // Update the Form
-            bool isLive = true;
             // Refresh runs after the trackbar update so the displayed current limit matches the
             // selection.
-            UpdateTrackbarsToShowNewValues(isLive);
+            UpdateTrackbarsToShowNewValues(true);
           }
         }
 
@@ -199,19 +168,17 @@ namespace SelnoMex
           if (toolStripNeutralWidthComboBox.SelectedItem != null) {
             // Find out which item was selected, and then locate that value within the actual array we're using.  If found, change the
             // trackbar to show that value
-            var tempString = toolStripNeutralWidthComboBox.SelectedItem.ToString();
             // The lookup runs against nwVals, so the neutral width list must be built from the
             // same array.
-            lvc = new LEDValueChooser("oneortwo", nwVals, tempString);
+            lvc = new LEDValueChooser("oneortwo", nwVals, toolStripNeutralWidthComboBox.SelectedItem.ToString());
             // The value from nwVals must fit the neutral width trackbar's range, or setting Value
             // throws before the form is refreshed.
             this.trackBarNeutralWidth.Value = lvc.GetArrayValueCorrespondingToSelection();
 
             // Update the Form
-            bool isLive = true;
             // Refresh runs after the trackbar update so the displayed neutral width matches the
             // selection.
-            UpdateTrackbarsToShowNewValues(isLive);
+            UpdateTrackbarsToShowNewValues(true);
           }
         }
 
@@ -224,19 +191,17 @@ namespace SelnoMex
           if (toolStripPushControlComboBox.SelectedItem != null) {
             // Find out which item was selected, and then locate that value within the actual array we're using.  If found, change the
             // trackbar to show that value
-            var tempString = toolStripPushControlComboBox.SelectedItem.ToString();
             // The lookup runs against pcVals, so the push control list must be built from the same
             // array.
-            lvc = new LEDValueChooser("oneortwo", pcVals, tempString);
+            lvc = new LEDValueChooser("oneortwo", pcVals, toolStripPushControlComboBox.SelectedItem.ToString());
             // The value from pcVals must fit the push control trackbar's range, or setting Value
             // throws and the refresh below is skipped.
             this.trackBarPushControl.Value = lvc.GetArrayValueCorrespondingToSelection();
 
             // Update the Form
-            bool isLive = true;
             // Refresh runs after the trackbar update so the displayed push control value matches
             // the selection.
-            UpdateTrackbarsToShowNewValues(isLive); 
+            UpdateTrackbarsToShowNewValues(true); 
           }
         }
 #endregion Combo Boxes

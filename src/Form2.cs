@@ -88,11 +88,6 @@ namespace SelnoMex
   /// </summary>
   private void DoAllTheStuffThatTheUpdateButtonNormallyDoes()
   {
-    byte[] TempByteArray = new byte[100];
-    bool UpdateSettings;
-
-
-
     int TimeOutSetting = 7;//in seconds
 
     string TempValue = CustomMessageBox.MyMessageBox.ShowBox(TimeOutSetting, "Update will restore factory defaults, \n so you will need to recalibrate the \n ESC to your radio. The ESC \n may no longer be compatible with \n older HotWire software installations.", 128, 0, 0);
@@ -147,18 +142,14 @@ namespace SelnoMex
 
         // False here means the trackbars are driven from the freshly converted values, not from
         // their own current positions.
-        bool OverrideTrackbarDataWithMeaningfulData = false;
-        UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+        UpdateTrackbarsToShowNewValues(false);
 
 
 
 
          // False tells the converter not to keep radio calibration, matching the message that the
          // ESC must be recalibrated after an update.
-         UpdateSettings = false;
-        TempByteArray = ConvertValuesToGiveToESC(UpdateSettings);
-
-        SendFormattedSettingsToESC(TempByteArray);
+        SendFormattedSettingsToESC(ConvertValuesToGiveToESC(false));
 
       }
       // Marking the form as data-bound stops buttonViewAllVersions_Click from querying the version
@@ -214,8 +205,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelDragBrakeLED.Text = localStr;
+      labelDragBrakeLED.Text = localVal.ToString();
     }
     labelDragBrakeLED.BackColor = Color.Red;
   }
@@ -238,8 +228,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelNeutralWidthLED.Text = localStr;
+      labelNeutralWidthLED.Text = localVal.ToString();
     }
     labelNeutralWidthLED.BackColor = Color.Red;
   }
@@ -265,8 +254,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelCurrentLimitLED.Text = localStr;
+      labelCurrentLimitLED.Text = localVal.ToString();
     }
     labelCurrentLimitLED.BackColor = Color.Red;
   }
@@ -291,8 +279,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelThrottleProfileLED.Text = localStr;
+      labelThrottleProfileLED.Text = localVal.ToString();
     }
     labelThrottleProfileLED.BackColor = Color.Red;
   }
@@ -316,8 +303,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelPushControlLED.Text = localStr;
+      labelPushControlLED.Text = localVal.ToString();
     }
     labelPushControlLED.BackColor = Color.Red;
   }
@@ -343,8 +329,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelVoltageCutoffLED.Text = localStr;
+      labelVoltageCutoffLED.Text = localVal.ToString();
       numericUpDown1.Visible = false;
     }
     if (localVal == VCMAX)
@@ -407,8 +392,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelReverseStrengthLED.Text = localStr;
+      labelReverseStrengthLED.Text = localVal.ToString();
     }
     labelReverseStrengthLED.BackColor = Color.Red;
   }
@@ -434,8 +418,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelBrakeProfileLED.Text = localStr;
+      labelBrakeProfileLED.Text = localVal.ToString();
     }
     labelBrakeProfileLED.BackColor = Color.Red;
   }
@@ -459,8 +442,7 @@ namespace SelnoMex
     }
     else
     {
-      string localStr = localVal.ToString();
-      labelBrakeStrengthLED.Text = localStr;
+      labelBrakeStrengthLED.Text = localVal.ToString();
     }
     labelBrakeStrengthLED.BackColor = Color.Red;
   }
@@ -479,8 +461,7 @@ namespace SelnoMex
 
     ConvertValuesTakenFromESC(defaultvalues);
 
-    bool OverrideTrackbarDataWithMeaningfulData = false;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(false);
   }
 
 
@@ -504,8 +485,7 @@ namespace SelnoMex
         byte[] profile = MyFileStream.ReadToEnd().Split(',').Select(value => Convert.ToByte(value.Trim())).ToArray();
         MyFileStream.Close();
         ConvertValuesTakenFromESC(profile);
-        bool OverrideTrackbarDataWithMeaningfulData = false;
-        UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+        UpdateTrackbarsToShowNewValues(false);
 
 
       }
@@ -624,12 +604,9 @@ namespace SelnoMex
 
     // Values read from the ESC replace the display; false lets the trackbars take the converted
     // values.
-    byte[] TempByteArray = GetCurrentSettings();
+    ConvertValuesTakenFromESC(GetCurrentSettings());
 
-    ConvertValuesTakenFromESC(TempByteArray);
-
-    bool OverrideTrackbarDataWithMeaningfulData = false;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(false);
   }
 
 
@@ -653,7 +630,6 @@ namespace SelnoMex
   private void buttonUpdateUserSettings_Click(object sender, System.EventArgs e)
   {
     byte[] TempByteArray = new byte[100];
-    bool UpdateSettings;
 
 
     // "1" keeps radio calibration in the outgoing bytes and "2" drops it; any other result sends
@@ -662,13 +638,11 @@ namespace SelnoMex
 
     if (TempValue.Equals("1"))
     {
-      UpdateSettings = true;
-      TempByteArray = ConvertValuesToGiveToESC(UpdateSettings);
+      TempByteArray = ConvertValuesToGiveToESC(true);
     }
     if (TempValue.Equals("2"))
     {
-      UpdateSettings = false;
-      TempByteArray = ConvertValuesToGiveToESC(UpdateSettings);
+      TempByteArray = ConvertValuesToGiveToESC(false);
     }
 
 
@@ -707,8 +681,7 @@ namespace SelnoMex
       trackBarDragBrake.Value -= 1;
       // True here makes the refresh read the trackbar positions just changed instead of the
       // converted device values.
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -718,8 +691,7 @@ namespace SelnoMex
     if (trackBarNeutralWidth.Value > NWMIN)
     {
       trackBarNeutralWidth.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -728,8 +700,7 @@ namespace SelnoMex
     if (trackBarCurrentLimit.Value > CLMIN)
     {
       trackBarCurrentLimit.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -738,8 +709,7 @@ namespace SelnoMex
     if (trackBarPushControl.Value > PCMIN)
     {
       trackBarPushControl.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -748,8 +718,7 @@ namespace SelnoMex
     if (trackBarThrottleProfile.Value > TPMIN)
     {
       trackBarThrottleProfile.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
 
     }
   }
@@ -759,8 +728,7 @@ namespace SelnoMex
     if (trackBarReverseType.Value > RTMIN)
     {
       trackBarReverseType.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
 
     }
   }
@@ -770,8 +738,7 @@ namespace SelnoMex
     if (trackBarVoltageCutoff.Value > VCMIN)
     {
       trackBarVoltageCutoff.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -781,8 +748,7 @@ namespace SelnoMex
     if (trackBarReverseStrength.Value > RSMIN)
     {
       trackBarReverseStrength.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -793,8 +759,7 @@ namespace SelnoMex
     if (trackBarBrakeProfile.Value > BPMIN)
     {
       trackBarBrakeProfile.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
 
     }
 
@@ -805,8 +770,7 @@ namespace SelnoMex
     if (trackBarBrakeStrength.Value > BSMIN)
     {
       trackBarBrakeStrength.Value -= 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -820,8 +784,7 @@ namespace SelnoMex
     if (trackBarDragBrake.Value < DBMAX)
     {
       trackBarDragBrake.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -830,8 +793,7 @@ namespace SelnoMex
     if (trackBarNeutralWidth.Value < NWMAX)
     {
       trackBarNeutralWidth.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -840,8 +802,7 @@ namespace SelnoMex
     if (trackBarCurrentLimit.Value < CLMAX)
     {
       trackBarCurrentLimit.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -851,8 +812,7 @@ namespace SelnoMex
     if (trackBarPushControl.Value < PCMAX)
     {
       trackBarPushControl.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
   }
 
@@ -861,8 +821,7 @@ namespace SelnoMex
     if (trackBarThrottleProfile.Value < TPMAX)
     {
       trackBarThrottleProfile.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -872,8 +831,7 @@ namespace SelnoMex
     if (trackBarReverseType.Value < RTMAX)
     {
       trackBarReverseType.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -883,8 +841,7 @@ namespace SelnoMex
     if (trackBarVoltageCutoff.Value < VCMAX)
     {
       trackBarVoltageCutoff.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -894,8 +851,7 @@ namespace SelnoMex
     if (trackBarReverseStrength.Value < RSMAX)
     {
       trackBarReverseStrength.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
     }
 
   }
@@ -906,8 +862,7 @@ namespace SelnoMex
     if (trackBarBrakeProfile.Value < BPMAX)
     {
       trackBarBrakeProfile.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
 
     }
 
@@ -918,8 +873,7 @@ namespace SelnoMex
     if (trackBarBrakeStrength.Value < BSMAX)
     {
       trackBarBrakeStrength.Value += 1;
-      bool OverrideTrackbarDataWithMeaningfulData = true;
-      UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+      UpdateTrackbarsToShowNewValues(true);
 
     }
   }
@@ -939,12 +893,10 @@ namespace SelnoMex
     labelReverseTypeLED.BackColor = Color.DimGray;
     trackBarDragBrake.Value = DBMAX;
     int localVal = trackBarDragBrake.Value;
-    string localStr = localVal.ToString();
-    labelDragBrakeLED.Text = localStr;
+    labelDragBrakeLED.Text = localVal.ToString();
     labelDragBrakeLED.BackColor = Color.Red;
 
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void minimumToolStripMenuItem_Click(object sender, EventArgs e)
@@ -956,11 +908,9 @@ namespace SelnoMex
     labelVoltageCutoffLED.BackColor = Color.DimGray;
     labelReverseTypeLED.BackColor = Color.DimGray;
     trackBarDragBrake.Value = DBMIN;
-    int localVal = trackBarDragBrake.Value;
     labelDragBrakeLED.Text = "Off";
     labelDragBrakeLED.BackColor = Color.Red;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void defaultToolStripMenuItem_Click(object sender, EventArgs e)
@@ -976,79 +926,68 @@ namespace SelnoMex
     // DBMIN.
     labelDragBrakeLED.Text = "Off";
     labelDragBrakeLED.BackColor = Color.Red;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
 
   private void maximumBSToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarBrakeStrength.Value = BSMAX;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void minimumBSToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarBrakeStrength.Value = BSMIN;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void defaultBSToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarBrakeStrength.Value = BSDEFAULT;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void maximumCLToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarCurrentLimit.Value = CLMAX;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void minimumCLToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarCurrentLimit.Value = CLMIN;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void defaultCLToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarCurrentLimit.Value = CLDEFAULT;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemNeutralWidthMax_Click(object sender, EventArgs e)
   {
     trackBarNeutralWidth.Value = NWMAX;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemNeutralWidthMin_Click(object sender, EventArgs e)
   {
     trackBarNeutralWidth.Value = NWMIN;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemNeutralWidthDefault_Click(object sender, EventArgs e)
   {
     trackBarNeutralWidth.Value = NWDEFAULT;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void ReverseTypeDefaultToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarReverseType.Value = RTDEFAULT;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void ReverseType1ToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1056,22 +995,19 @@ namespace SelnoMex
     // Fixed positions 1 to 3 must lie within RTMIN..RTMAX or TrackBar.Value throws
     // ArgumentOutOfRangeException.
     trackBarReverseType.Value = 1;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void ReverseType2ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarReverseType.Value = 2;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void ReverseType3ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarReverseType.Value = 3;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
 
@@ -1081,43 +1017,37 @@ namespace SelnoMex
     // TP6 selects the custom profile position at TPMAX; TP1 to TP5 use fixed values that must lie
     // within the trackbar range.
     trackBarThrottleProfile.Value = TPMAX;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void TP5ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarThrottleProfile.Value = 5;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void TP4ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarThrottleProfile.Value = 4;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void TP3ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarThrottleProfile.Value = 3;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void TP2ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarThrottleProfile.Value = 2;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void TP1ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarThrottleProfile.Value = 1;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
 
@@ -1127,50 +1057,43 @@ namespace SelnoMex
   {
     // Fixed cutoff positions must lie within VCMIN..VCMAX, and only VCMAX shows numericUpDown1.
     trackBarVoltageCutoff.Value = 4;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void VC3ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarVoltageCutoff.Value = 3;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void VC2ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarVoltageCutoff.Value = 2;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void VC1ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     trackBarVoltageCutoff.Value = 1;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemPushControlMax_Click(object sender, EventArgs e)
   {
     trackBarPushControl.Value = PCMAX;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemPushControlMin_Click(object sender, EventArgs e)
   {
     trackBarPushControl.Value = PCMIN;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
   private void toolStripMenuItemPushControlDefault_Click(object sender, EventArgs e)
   {
     trackBarPushControl.Value = PCDEFAULT;
-    bool OverrideTrackbarDataWithMeaningfulData = true;
-    UpdateTrackbarsToShowNewValues(OverrideTrackbarDataWithMeaningfulData);
+    UpdateTrackbarsToShowNewValues(true);
   }
 
 
