@@ -98,7 +98,7 @@ namespace SelnoMex
         private void BP1ToolStripMenuItem_Click(object sender, EventArgs e) {
           // ============================================================
           // Change Brake Profile Trackbar
-          trackBarBrakeProfile.Value = 1;
+          trackBarBrakeProfile.Value = BPMIN;
 
           // Update everything
           UpdateTrackbarsToShowNewValues(true);

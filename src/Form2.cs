@@ -994,7 +994,7 @@ namespace SelnoMex
   {
     // Fixed positions 1 to 3 must lie within RTMIN..RTMAX or TrackBar.Value throws
     // ArgumentOutOfRangeException.
-    trackBarReverseType.Value = 1;
+    trackBarReverseType.Value = RTMIN;
     UpdateTrackbarsToShowNewValues(true);
   }
 
@@ -1006,7 +1006,7 @@ namespace SelnoMex
 
   private void ReverseType3ToolStripMenuItem_Click(object sender, EventArgs e)
   {
-    trackBarReverseType.Value = 3;
+    trackBarReverseType.Value = RTMAX;
     UpdateTrackbarsToShowNewValues(true);
   }
 
@@ -1046,7 +1046,7 @@ namespace SelnoMex
 
   private void TP1ToolStripMenuItem_Click(object sender, EventArgs e)
   {
-    trackBarThrottleProfile.Value = 1;
+    trackBarThrottleProfile.Value = TPMIN;
     UpdateTrackbarsToShowNewValues(true);
   }
 
@@ -1056,7 +1056,7 @@ namespace SelnoMex
   private void VC4ToolStripMenuItem_Click(object sender, EventArgs e)
   {
     // Fixed cutoff positions must lie within VCMIN..VCMAX, and only VCMAX shows numericUpDown1.
-    trackBarVoltageCutoff.Value = 4;
+    trackBarVoltageCutoff.Value = VCMAX;
     UpdateTrackbarsToShowNewValues(true);
   }
 
@@ -1074,7 +1074,7 @@ namespace SelnoMex
 
   private void VC1ToolStripMenuItem_Click(object sender, EventArgs e)
   {
-    trackBarVoltageCutoff.Value = 1;
+    trackBarVoltageCutoff.Value = VCMIN;
     UpdateTrackbarsToShowNewValues(true);
   }
 
