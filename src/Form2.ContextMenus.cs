@@ -117,12 +117,12 @@ namespace SelnoMex
           // SelectedItem is null while the list is cleared or rebuilt, and the event still fires
           // then. Skipping that case stops ToString from being called on null and leaves the
           // trackbar where it was.
-          if (toolStripComboBoxDragBrake.SelectedItem != null) {
+          if (toolStripDragBrakeComboBox.SelectedItem != null) {
             // Find out which item was selected, and then locate that value within the actual array we're using.  If found, change the
             // trackbar to show that value
             // The chooser looks up the selected text within dbVals. The combo box entries and the
             // dbVals array must describe the same set of values for the lookup to match.
-            lvc = new LEDValueChooser("oneortwo", dbVals, toolStripComboBoxDragBrake.SelectedItem.ToString());
+            lvc = new LEDValueChooser("oneortwo", dbVals, toolStripDragBrakeComboBox.SelectedItem.ToString());
             // The value returned here goes straight into TrackBar.Value, which throws
             // ArgumentOutOfRangeException if it falls outside the trackbar's Minimum to Maximum.
             // So every value that dbVals can yield must lie inside the drag brake trackbar's

@@ -25,7 +25,7 @@ namespace SelnoMex
             this.toolStripMenuItemDragBrakeMin = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripMenuItemDragBrakeDefault = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
-            this.toolStripComboBoxDragBrake = new System.Windows.Forms.ToolStripComboBox();
+            this.toolStripDragBrakeComboBox = new System.Windows.Forms.ToolStripComboBox();
             this.labelDragBrake = new System.Windows.Forms.Label();
             this.labelDragBrakeLED = new System.Windows.Forms.Label();
             this.panel2CurrentConfig = new System.Windows.Forms.Panel();
@@ -41,7 +41,7 @@ namespace SelnoMex
             this.labelBrakeStrengthLED = new System.Windows.Forms.Label();
             this.panel1 = new System.Windows.Forms.Panel();
             this.labelPushControl = new System.Windows.Forms.Label();
-            this.labelCurrentLim = new System.Windows.Forms.Label();
+            this.labelCurrentLimit = new System.Windows.Forms.Label();
             this.trackBarPushControl = new System.Windows.Forms.TrackBar();
             this.contextMenuPushControl = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemPCMax = new System.Windows.Forms.ToolStripMenuItem();
@@ -82,9 +82,9 @@ namespace SelnoMex
             this.labelReverseType = new System.Windows.Forms.Label();
             this.trackBarReverseStrength = new System.Windows.Forms.TrackBar();
             this.contextMenuReverseStrength = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.toolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
-            this.toolStripMenuItem3 = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemRSMax = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemRSMin = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolStripMenuItemRSDef = new System.Windows.Forms.ToolStripMenuItem();
             this.trackBarReverseType = new System.Windows.Forms.TrackBar();
             this.contextMenuReverseType = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemReverseTypeDefault = new System.Windows.Forms.ToolStripMenuItem();
@@ -318,7 +318,7 @@ namespace SelnoMex
             this.toolStripMenuItemDragBrakeMin,
             this.toolStripMenuItemDragBrakeDefault,
             this.toolStripSeparator1,
-            this.toolStripComboBoxDragBrake});
+            this.toolStripDragBrakeComboBox});
             this.contextMenuDragBrake.Name = "contextMenuDragBrake";
             this.contextMenuDragBrake.ShowImageMargin = false;
             this.contextMenuDragBrake.Size = new System.Drawing.Size(136, 160);
@@ -352,17 +352,17 @@ namespace SelnoMex
             this.toolStripSeparator1.Name = "toolStripSeparator1";
             this.toolStripSeparator1.Size = new System.Drawing.Size(132, 6);
             // 
-            // toolStripComboBoxDragBrake
+            // toolStripDragBrakeComboBox
             // 
-            this.toolStripComboBoxDragBrake.AutoSize = false;
-            this.toolStripComboBoxDragBrake.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
-            this.toolStripComboBoxDragBrake.DropDownHeight = 80;
-            this.toolStripComboBoxDragBrake.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
-            this.toolStripComboBoxDragBrake.DropDownWidth = 80;
-            this.toolStripComboBoxDragBrake.FlatStyle = System.Windows.Forms.FlatStyle.System;
-            this.toolStripComboBoxDragBrake.ForeColor = System.Drawing.Color.Transparent;
-            this.toolStripComboBoxDragBrake.IntegralHeight = false;
-            this.toolStripComboBoxDragBrake.Items.AddRange(new object[] {
+            this.toolStripDragBrakeComboBox.AutoSize = false;
+            this.toolStripDragBrakeComboBox.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(64)))), ((int)(((byte)(64)))), ((int)(((byte)(64)))));
+            this.toolStripDragBrakeComboBox.DropDownHeight = 80;
+            this.toolStripDragBrakeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.Simple;
+            this.toolStripDragBrakeComboBox.DropDownWidth = 80;
+            this.toolStripDragBrakeComboBox.FlatStyle = System.Windows.Forms.FlatStyle.System;
+            this.toolStripDragBrakeComboBox.ForeColor = System.Drawing.Color.Transparent;
+            this.toolStripDragBrakeComboBox.IntegralHeight = false;
+            this.toolStripDragBrakeComboBox.Items.AddRange(new object[] {
             "LED 1",
             "LED 1&2",
             "LED 2",
@@ -374,10 +374,10 @@ namespace SelnoMex
             "LED 5",
             "LED 5&6",
             "LED 6"});
-            this.toolStripComboBoxDragBrake.Name = "toolStripComboBoxDragBrake";
-            this.toolStripComboBoxDragBrake.Size = new System.Drawing.Size(100, 80);
-            this.toolStripComboBoxDragBrake.Text = "On Board DB LEDs";
-            this.toolStripComboBoxDragBrake.SelectedIndexChanged += new System.EventHandler(this.toolStripDragBrakeComboBox_Changed);
+            this.toolStripDragBrakeComboBox.Name = "toolStripDragBrakeComboBox";
+            this.toolStripDragBrakeComboBox.Size = new System.Drawing.Size(100, 80);
+            this.toolStripDragBrakeComboBox.Text = "On Board DB LEDs";
+            this.toolStripDragBrakeComboBox.SelectedIndexChanged += new System.EventHandler(this.toolStripDragBrakeComboBox_Changed);
             // 
             // labelDragBrake
             // 
@@ -563,7 +563,7 @@ namespace SelnoMex
             this.panel1.BackColor = System.Drawing.Color.Black;
             this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
             this.panel1.Controls.Add(this.labelPushControl);
-            this.panel1.Controls.Add(this.labelCurrentLim);
+            this.panel1.Controls.Add(this.labelCurrentLimit);
             this.panel1.Controls.Add(this.trackBarPushControl);
             this.panel1.Controls.Add(this.trackBarCurrentLimit);
             this.panel1.Location = new System.Drawing.Point(34, 133);
@@ -585,17 +585,17 @@ namespace SelnoMex
                     "n\r\nneutral.  Low values provide\r\nshort duration coasting, high\r\nvalues give longer" +
                     " durations.");
             // 
-            // labelCurrentLim
+            // labelCurrentLimit
             // 
-            this.labelCurrentLim.AutoSize = true;
-            this.labelCurrentLim.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.labelCurrentLim.ForeColor = System.Drawing.SystemColors.ControlLightLight;
-            this.labelCurrentLim.Location = new System.Drawing.Point(2, -1);
-            this.labelCurrentLim.Name = "labelCurrentLim";
-            this.labelCurrentLim.Size = new System.Drawing.Size(41, 26);
-            this.labelCurrentLim.TabIndex = 15;
-            this.labelCurrentLim.Text = "Current\r\nLimit";
-            this.toolTip2.SetToolTip(this.labelCurrentLim, "Current Limit adjusts the throttle\r\nresponse during acceleration. Low\r\nvalues allo" +
+            this.labelCurrentLimit.AutoSize = true;
+            this.labelCurrentLimit.Font = new System.Drawing.Font("Microsoft Sans Serif", 7F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.labelCurrentLimit.ForeColor = System.Drawing.SystemColors.ControlLightLight;
+            this.labelCurrentLimit.Location = new System.Drawing.Point(2, -1);
+            this.labelCurrentLimit.Name = "labelCurrentLimit";
+            this.labelCurrentLimit.Size = new System.Drawing.Size(41, 26);
+            this.labelCurrentLimit.TabIndex = 15;
+            this.labelCurrentLimit.Text = "Current\r\nLimit";
+            this.toolTip2.SetToolTip(this.labelCurrentLimit, "Current Limit adjusts the throttle\r\nresponse during acceleration. Low\r\nvalues allo" +
                     "w low amounts of current\r\nto pass to the motor, higher values\r\nallow higher amou" +
                     "nts of current.");
             // 
@@ -1041,37 +1041,37 @@ namespace SelnoMex
             this.contextMenuReverseStrength.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("contextMenuReverseStrength.BackgroundImage")));
             this.contextMenuReverseStrength.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.contextMenuReverseStrength.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.toolStripMenuItem1,
-            this.toolStripMenuItem2,
-            this.toolStripMenuItem3});
+            this.toolStripMenuItemRSMax,
+            this.toolStripMenuItemRSMin,
+            this.toolStripMenuItemRSDef});
             this.contextMenuReverseStrength.Name = "contextMenuDragBrake";
             this.contextMenuReverseStrength.ShowImageMargin = false;
             this.contextMenuReverseStrength.Size = new System.Drawing.Size(105, 70);
             // 
-            // toolStripMenuItem1
+            // toolStripMenuItemRSMax
             // 
-            this.toolStripMenuItem1.BackColor = System.Drawing.SystemColors.Desktop;
-            this.toolStripMenuItem1.ForeColor = System.Drawing.Color.Lime;
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(104, 22);
-            this.toolStripMenuItem1.Text = "&Maximum";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthMax_Click);
+            this.toolStripMenuItemRSMax.BackColor = System.Drawing.SystemColors.Desktop;
+            this.toolStripMenuItemRSMax.ForeColor = System.Drawing.Color.Lime;
+            this.toolStripMenuItemRSMax.Name = "toolStripMenuItemRSMax";
+            this.toolStripMenuItemRSMax.Size = new System.Drawing.Size(104, 22);
+            this.toolStripMenuItemRSMax.Text = "&Maximum";
+            this.toolStripMenuItemRSMax.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthMax_Click);
             // 
-            // toolStripMenuItem2
+            // toolStripMenuItemRSMin
             // 
-            this.toolStripMenuItem2.ForeColor = System.Drawing.Color.Lime;
-            this.toolStripMenuItem2.Name = "toolStripMenuItem2";
-            this.toolStripMenuItem2.Size = new System.Drawing.Size(104, 22);
-            this.toolStripMenuItem2.Text = "Mi&nimum";
-            this.toolStripMenuItem2.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthMin_Click);
+            this.toolStripMenuItemRSMin.ForeColor = System.Drawing.Color.Lime;
+            this.toolStripMenuItemRSMin.Name = "toolStripMenuItemRSMin";
+            this.toolStripMenuItemRSMin.Size = new System.Drawing.Size(104, 22);
+            this.toolStripMenuItemRSMin.Text = "Mi&nimum";
+            this.toolStripMenuItemRSMin.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthMin_Click);
             // 
-            // toolStripMenuItem3
+            // toolStripMenuItemRSDef
             // 
-            this.toolStripMenuItem3.ForeColor = System.Drawing.Color.Lime;
-            this.toolStripMenuItem3.Name = "toolStripMenuItem3";
-            this.toolStripMenuItem3.Size = new System.Drawing.Size(104, 22);
-            this.toolStripMenuItem3.Text = "&Default";
-            this.toolStripMenuItem3.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthDefault_Click);
+            this.toolStripMenuItemRSDef.ForeColor = System.Drawing.Color.Lime;
+            this.toolStripMenuItemRSDef.Name = "toolStripMenuItemRSDef";
+            this.toolStripMenuItemRSDef.Size = new System.Drawing.Size(104, 22);
+            this.toolStripMenuItemRSDef.Text = "&Default";
+            this.toolStripMenuItemRSDef.Click += new System.EventHandler(this.toolStripMenuItemReverseStrengthDefault_Click);
             // 
             // trackBarReverseType
             // 

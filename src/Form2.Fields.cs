@@ -620,11 +620,9 @@ namespace SelnoMex
 		private System.Windows.Forms.ContextMenuStrip contextMenuReverseType;
 		private System.Windows.Forms.Label labelBrakeProfile;
 		private System.Windows.Forms.Label labelBrakeProfileLED;
-		private System.Windows.Forms.Label labelCurrentLim;
 		private System.Windows.Forms.Label labelReverseType;
 		private System.Windows.Forms.Label labelReverseTypeLED;
 		private System.Windows.Forms.StatusStrip statusStrip1;
-		private System.Windows.Forms.ToolStripComboBox toolStripComboBoxDragBrake;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType1;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType2;
 		private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemReverseType3;

@@ -80,8 +80,8 @@ public class SettingsTests
   }
 
   [Theory]
-  [InlineData("toolStripComboBoxDragBrake", "DragBrake", "LED 2&3", 33)]
-  [InlineData("toolStripComboBoxDragBrake", "DragBrake", "LED 6", 92)]
+  [InlineData("toolStripDragBrakeComboBox", "DragBrake", "LED 2&3", 33)]
+  [InlineData("toolStripDragBrakeComboBox", "DragBrake", "LED 6", 92)]
   [InlineData("toolStripCurrentLimitComboBox", "CurrentLimit", "LED 1", 12)]
   [InlineData("toolStripNeutralWidthComboBox", "NeutralWidth", "LED 3&4", 48)]
   [InlineData("toolStripPushControlComboBox", "PushControl", "LED 5&6", 50)]
