@@ -255,7 +255,7 @@ namespace SelnoMex
 		/// 0x80 = 128, the midpoint of the 0x00..0xFF timing-mix range
 		/// (MIN_TIMING_MIX..MAX_TIMING_MIX).
 		/// </summary>
-		private int TMDEFAULF = 0x80;
+		private int TMDEFAULT = 0x80;
 		private int RTDEFAULT = 0x03;
 
 		// values to send vs. values visible to user for usability

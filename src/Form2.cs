@@ -524,8 +524,8 @@ namespace SelnoMex
     {
       // This form is hidden, not closed, because FormTP receives it and needs it to come back.
       this.Visible = false;
-      FormTP f2 = new FormTP(this);
-      f2.Show();
+      FormTP formTP = new FormTP(this);
+      formTP.Show();
     }
 
 
