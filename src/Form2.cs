@@ -1182,7 +1182,7 @@ namespace SelnoMex
   /// into numericUpDown1); true takes the sliders the user just moved into it, and lights the LED
   /// of the one that changed. Either way each LED label then shows its value by its Scroll rules.
   /// </summary>
-  private void UpdateTrackbarsToShowNewValues(bool OverrideTrackbarDataWithMeaningfulData)
+  private void UpdateTrackbarsToShowNewValues(bool takeValuesFromTrackbars)
   {
     TrackBar[] trackbars = SettingTrackbars();
     int[] positions = SettingPositions();
@@ -1193,7 +1193,7 @@ namespace SelnoMex
     Label changedLED = null;
     for (int i = 0; i < trackbars.Length; i++)
     {
-      if (OverrideTrackbarDataWithMeaningfulData == false)
+      if (takeValuesFromTrackbars == false)
       {
         trackbars[i].Value = formattedForTrackbarCurrentUserValues[positions[i]];
       }
@@ -1209,7 +1209,7 @@ namespace SelnoMex
       led.BackColor = led == changedLED ? Color.Red : Color.DimGray;
     }
 
-    if (OverrideTrackbarDataWithMeaningfulData == false && trackBarVoltageCutoff.Value == VCMAX)
+    if (takeValuesFromTrackbars == false && trackBarVoltageCutoff.Value == VCMAX)
     {
       // Raw VC_MINIMUM..VC_MAXIMUM stand for VC_VOLT_MIN..VC_VOLT_MAX, shown to the box's step.
       decimal volts = (decimal)(VC_VOLT_MIN + (formattedForTrackbarCurrentUserValues[custom_v_cutoff] - VC_MINIMUM) * (VC_VOLT_MAX - VC_VOLT_MIN) / (VC_MAXIMUM - VC_MINIMUM));
